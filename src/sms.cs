@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Data;
+ 
+
+
+namespace DalleRio
+{
+    /// <summary>
+    /// Builds one gateway request from a table: one message per row whose number validates, all
+    /// sharing the originator, unicode flag and send time.
+    /// </summary>
+    class SMS
+    {
+      public  SMSInterface prepeareSMSString(DataTable dt, string numbercol, string orginator, bool messagemanual, string manuelmessage, string messagecol, bool futuremessage, DateTime futuremessageval, bool shiftturkish,bool shiftunicode)
+        {
+            SMSInterface smsobj;
+            List<SMSMessageInterface> messageCol = new List<SMSMessageInterface>();
+
+            foreach (DataRow row in dt.Rows)
+            {
+                //numara düzenleniyor
+                gsmnumber valid = new gsmnumber();
+                // The validated number is parsed as a long below, so a result that does not parse
+                // throws and aborts the whole batch; only values above zero are kept.
+                string numbertobesent = valid.validatenumber(row[numbercol].ToString()).ToString();
+
+                //eğer numara düzgün ise değişkenlere aktar   
+                if (long.Parse(numbertobesent) > 0)
+                {
+                    // Round-tripping through long drops leading zeros, e.g. "05321234567" becomes
+                    // "5321234567".
+                    string smsnumber = long.Parse(numbertobesent).ToString();
+                    var messageText = "";
+                    //eğer manuel yaz seçili ise 
+                    if (messagemanual)
+                    {
+                        //Tanımlanmış kolonlar döngüsü için
+                        kolon cl = new kolon();
+                        //Mesajı düzenlemek için
+                        messageText = cl.kolon_adlari.Aggregate(manuelmessage, (current, col_n) => current.Replace("{" + col_n + "}", row[col_n].ToString()));
+                    }
+                    else
+                    {
+                        // Without manual text, the message is read from the chosen column as is,
+                        // with no placeholder substitution.
+                        messageText = row[messagecol].ToString();
+                    }
+                    strings str = new strings();
+                    // Encoding runs after placeholder substitution, so cell values are encoded too
+                    // and the braces of placeholders are already gone.
+                    messageText = str.specialLorrarioConversation_addpharanteses(messageText);
+                    SMSMessageInterface sms = new SMSMessageInterface(smsnumber, messageText);
+                    messageCol.Add(sms);
+                }
+
+            }
+
+
+
+            // The futuremessage and shiftturkish flags are not passed on; the send time is always
+            // given, even when futuremessage is false.
+            smsobj = new SMSInterface(orginator, shiftunicode, futuremessageval, messageCol);
+
+            return smsobj;
+        }
+    }
+}
