@@ -19,7 +19,13 @@ namespace DalleRio
         public RibbonGroup group3;
         internal RibbonButton rbSMSsend;
         internal RibbonButton ikitarihrapor;
-       
+
+        public Ribbon1()
+            : base(Globals.Factory.GetRibbonFactory())
+        {
+            InitializeComponent();
+        }
+
         private void Ribbon1_Load(object sender, RibbonUIEventArgs e)
         {
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
@@ -170,7 +176,7 @@ namespace DalleRio
             }
         }
 
-        private readonly strings str;
+        private readonly strings str = new strings();
 
         private System.ComponentModel.IContainer components;
 

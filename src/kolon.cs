@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 
 namespace DalleRio
 {
@@ -37,6 +38,38 @@ namespace DalleRio
         {
             // Added names go to the front, before any placeholder already inserted.
             myCollection.Insert(0,str);
+        }
+
+        /// <summary>
+        /// The range's cells as a table with columns A to Z, one row per sheet row.
+        /// </summary>
+        public DataTable tabloyap(Microsoft.Office.Interop.Excel.Range range)
+        {
+            DataTable dt = new DataTable();
+            foreach (string str in kolon_adlari)
+            {
+                dt.Columns.Add(str);
+            }
+            object[,] values = (object[,])range.Value2;
+            for (int r = 1; r <= values.GetLength(0); r++)
+            {
+                DataRow row = dt.NewRow();
+                for (int c = 1; c <= Math.Min(values.GetLength(1), kolon_adlari.Length); c++)
+                {
+                    row[c - 1] = Convert.ToString(values[r, c]);
+                }
+                dt.Rows.Add(row);
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// Fills a picker with the list and selects its first item.
+        /// </summary>
+        public static void doldur(System.Windows.Forms.ComboBox combo, List<String> liste)
+        {
+            combo.Items.AddRange(liste.ToArray());
+            combo.SelectedIndex = 0;
         }
     }
 }

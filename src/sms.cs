@@ -50,7 +50,7 @@ namespace DalleRio
                     strings str = new strings();
                     // Encoding runs after placeholder substitution, so cell values are encoded too
                     // and the braces of placeholders are already gone.
-                    messageText = str.specialLorrarioConversation_addpharanteses(messageText);
+                    messageText = shiftturkish ? str.specialLorrarioConversation_addpharanteses(messageText) : str.specialLorrarioConversation_replacewithaliases(messageText);
                     SMSMessageInterface sms = new SMSMessageInterface(smsnumber, messageText);
                     messageCol.Add(sms);
                 }
@@ -59,9 +59,8 @@ namespace DalleRio
 
 
 
-            // The futuremessage and shiftturkish flags are not passed on; the send time is always
-            // given, even when futuremessage is false.
-            smsobj = new SMSInterface(orginator, shiftunicode, futuremessageval, messageCol);
+            // The chosen send time goes only with futuremessage; otherwise the messages go now.
+            smsobj = new SMSInterface(orginator, shiftunicode, futuremessage ? futuremessageval : DateTime.Now, messageCol);
 
             return smsobj;
         }

@@ -1,0 +1,10 @@
+namespace DalleRio
+{
+    public partial class wait : DevExpress.XtraWaitForm.WaitForm
+    {
+        public wait()
+        {
+            InitializeComponent();
+        }
+    }
+}
