@@ -2,30 +2,15 @@ namespace DalleRio
 {
     partial class About
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.lblurun = new System.Windows.Forms.Label();
             this.SuspendLayout();
-            // 
-            // lblurun
-            // 
+
             this.lblurun.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblurun.Name = "lblurun";
             this.lblurun.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // About
-            // 
+
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(284, 111);

@@ -2,17 +2,6 @@ namespace DalleRio
 {
     partial class Config
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.lblid = new System.Windows.Forms.Label();
@@ -24,63 +13,45 @@ namespace DalleRio
             this.btnkaydet = new System.Windows.Forms.Button();
             this.lblbilgi = new System.Windows.Forms.Label();
             this.SuspendLayout();
-            // 
-            // lblid
-            // 
+
             this.lblid.AutoSize = true;
             this.lblid.Location = new System.Drawing.Point(12, 15);
             this.lblid.Name = "lblid";
             this.lblid.Text = "Kullanıcı ID";
-            // 
-            // txtid
-            // 
+
             this.txtid.Location = new System.Drawing.Point(110, 12);
             this.txtid.Name = "txtid";
             this.txtid.Size = new System.Drawing.Size(200, 20);
-            // 
-            // lblad
-            // 
+
             this.lblad.AutoSize = true;
             this.lblad.Location = new System.Drawing.Point(12, 41);
             this.lblad.Name = "lblad";
             this.lblad.Text = "Kullanıcı Adı";
-            // 
-            // txtad
-            // 
+
             this.txtad.Location = new System.Drawing.Point(110, 38);
             this.txtad.Name = "txtad";
             this.txtad.Size = new System.Drawing.Size(200, 20);
-            // 
-            // lblsifre
-            // 
+
             this.lblsifre.AutoSize = true;
             this.lblsifre.Location = new System.Drawing.Point(12, 67);
             this.lblsifre.Name = "lblsifre";
             this.lblsifre.Text = "Şifre";
-            // 
-            // txtsifre
-            // 
+
             this.txtsifre.Location = new System.Drawing.Point(110, 64);
             this.txtsifre.Name = "txtsifre";
             this.txtsifre.Size = new System.Drawing.Size(200, 20);
             this.txtsifre.PasswordChar = '*';
-            // 
-            // btnkaydet
-            // 
+
             this.btnkaydet.Location = new System.Drawing.Point(210, 92);
             this.btnkaydet.Name = "btnkaydet";
             this.btnkaydet.Size = new System.Drawing.Size(100, 28);
             this.btnkaydet.Text = "Kaydet";
             this.btnkaydet.Click += new System.EventHandler(this.btnkaydet_Click);
-            // 
-            // lblbilgi
-            // 
+
             this.lblbilgi.Location = new System.Drawing.Point(12, 128);
             this.lblbilgi.Name = "lblbilgi";
             this.lblbilgi.Size = new System.Drawing.Size(298, 60);
-            // 
-            // Config
-            // 
+
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(322, 196);

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Text;
 
 namespace DalleRio
 {
@@ -29,15 +28,13 @@ namespace DalleRio
         public string getPostString()
         {
             user user = new kullanicidetay().getCredinals();
-            StringBuilder sb = new StringBuilder();
-            sb.Append("kullaniciid=" + Uri.EscapeDataString(user.Kullaniciid) + "&kullaniciadi=" + Uri.EscapeDataString(user.Kullaniciad));
-            sb.Append("&sifre=" + Uri.EscapeDataString(user.Kullanicisf) + "&orjinator=" + Uri.EscapeDataString(this.Orginator));
-            sb.Append("&unicode=" + (this.Unicode ? "1" : "0") + "&tarih=" + Uri.EscapeDataString(this.Tarih.ToString("yyyy-MM-dd HH:mm")));
+            string postdata = "kullaniciid=" + Uri.EscapeDataString(user.Kullaniciid) + "&kullaniciadi=" + Uri.EscapeDataString(user.Kullaniciad) + "&sifre=" + Uri.EscapeDataString(user.Kullanicisf)
+                + "&orjinator=" + Uri.EscapeDataString(this.Orginator) + "&unicode=" + (this.Unicode ? "1" : "0") + "&tarih=" + Uri.EscapeDataString(this.Tarih.ToString("yyyy-MM-dd HH:mm"));
             foreach (SMSMessageInterface message in this.Messages)
             {
-                sb.Append("&numara=" + message.Numara + "&mesaj=" + message.Mesaj);
+                postdata += "&numara=" + message.Numara + "&mesaj=" + message.Mesaj;
             }
-            return sb.ToString();
+            return postdata;
         }
     }
 

@@ -2,17 +2,6 @@ namespace DalleRio
 {
     partial class SendSMSForm
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.lblgsm = new System.Windows.Forms.Label();
@@ -29,103 +18,75 @@ namespace DalleRio
             this.chkunicode = new System.Windows.Forms.CheckBox();
             this.btngonder = new System.Windows.Forms.Button();
             this.SuspendLayout();
-            // 
-            // lblgsm
-            // 
+
             this.lblgsm.AutoSize = true;
             this.lblgsm.Location = new System.Drawing.Point(12, 15);
             this.lblgsm.Name = "lblgsm";
             this.lblgsm.Text = "GSM Kolonu";
-            // 
-            // cbgsm
-            // 
+
             this.cbgsm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbgsm.Location = new System.Drawing.Point(130, 12);
             this.cbgsm.Name = "cbgsm";
             this.cbgsm.Size = new System.Drawing.Size(270, 21);
-            // 
-            // lblorginator
-            // 
+
             this.lblorginator.AutoSize = true;
             this.lblorginator.Location = new System.Drawing.Point(12, 42);
             this.lblorginator.Name = "lblorginator";
             this.lblorginator.Text = "Gönderen Adı";
-            // 
-            // cborginator
-            // 
+
             this.cborginator.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cborginator.Location = new System.Drawing.Point(130, 39);
             this.cborginator.Name = "cborginator";
             this.cborginator.Size = new System.Drawing.Size(270, 21);
-            // 
-            // rbmanuel
-            // 
+
             this.rbmanuel.AutoSize = true;
             this.rbmanuel.Checked = true;
             this.rbmanuel.Location = new System.Drawing.Point(12, 66);
             this.rbmanuel.Name = "rbmanuel";
             this.rbmanuel.Text = "Mesajı yaz";
-            // 
-            // txtmesaj
-            // 
+
             this.txtmesaj.Location = new System.Drawing.Point(130, 66);
             this.txtmesaj.Name = "txtmesaj";
             this.txtmesaj.Size = new System.Drawing.Size(270, 90);
             this.txtmesaj.Multiline = true;
-            // 
-            // rbkolon
-            // 
+
             this.rbkolon.AutoSize = true;
             this.rbkolon.Location = new System.Drawing.Point(12, 165);
             this.rbkolon.Name = "rbkolon";
             this.rbkolon.Text = "Mesaj kolonu";
-            // 
-            // cbmesaj
-            // 
+
             this.cbmesaj.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbmesaj.Location = new System.Drawing.Point(130, 164);
             this.cbmesaj.Name = "cbmesaj";
             this.cbmesaj.Size = new System.Drawing.Size(270, 21);
-            // 
-            // chkileri
-            // 
+
             this.chkileri.AutoSize = true;
             this.chkileri.Location = new System.Drawing.Point(12, 194);
             this.chkileri.Name = "chkileri";
             this.chkileri.Text = "İleri tarihte";
-            // 
-            // dtileri
-            // 
+
             this.dtileri.CustomFormat = "dd.MM.yyyy HH:mm";
             this.dtileri.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtileri.Location = new System.Drawing.Point(130, 192);
             this.dtileri.Name = "dtileri";
             this.dtileri.Size = new System.Drawing.Size(150, 20);
-            // 
-            // chkturkce
-            // 
+
             this.chkturkce.AutoSize = true;
             this.chkturkce.Location = new System.Drawing.Point(12, 224);
             this.chkturkce.Name = "chkturkce";
             this.chkturkce.Text = "Türkçe karakter";
-            // 
-            // chkunicode
-            // 
+
             this.chkunicode.AutoSize = true;
             this.chkunicode.Location = new System.Drawing.Point(130, 224);
             this.chkunicode.Name = "chkunicode";
             this.chkunicode.Text = "Unicode";
-            // 
-            // btngonder
-            // 
+
             this.btngonder.Location = new System.Drawing.Point(300, 255);
             this.btngonder.Name = "btngonder";
             this.btngonder.Size = new System.Drawing.Size(100, 28);
             this.btngonder.Text = "Gönder";
             this.btngonder.Click += new System.EventHandler(this.btngonder_Click);
-            // 
-            // SendSMSForm
-            // 
+
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(414, 295);

@@ -2,17 +2,6 @@ namespace DalleRio
 {
     partial class createGroup
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.lblgrupadi = new System.Windows.Forms.Label();
@@ -27,86 +16,62 @@ namespace DalleRio
             this.cbnot = new System.Windows.Forms.ComboBox();
             this.btnolustur = new System.Windows.Forms.Button();
             this.SuspendLayout();
-            // 
-            // lblgrupadi
-            // 
+
             this.lblgrupadi.AutoSize = true;
             this.lblgrupadi.Location = new System.Drawing.Point(12, 15);
             this.lblgrupadi.Name = "lblgrupadi";
             this.lblgrupadi.Text = "Grup Adı";
-            // 
-            // txtgrupadi
-            // 
+
             this.txtgrupadi.Location = new System.Drawing.Point(130, 12);
             this.txtgrupadi.Name = "txtgrupadi";
             this.txtgrupadi.Size = new System.Drawing.Size(270, 20);
-            // 
-            // lblgsm
-            // 
+
             this.lblgsm.AutoSize = true;
             this.lblgsm.Location = new System.Drawing.Point(12, 42);
             this.lblgsm.Name = "lblgsm";
             this.lblgsm.Text = "GSM Kolonu";
-            // 
-            // cbgsm
-            // 
+
             this.cbgsm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbgsm.Location = new System.Drawing.Point(130, 39);
             this.cbgsm.Name = "cbgsm";
             this.cbgsm.Size = new System.Drawing.Size(270, 21);
-            // 
-            // lblad
-            // 
+
             this.lblad.AutoSize = true;
             this.lblad.Location = new System.Drawing.Point(12, 69);
             this.lblad.Name = "lblad";
             this.lblad.Text = "Ad Kolonu";
-            // 
-            // cbad
-            // 
+
             this.cbad.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbad.Location = new System.Drawing.Point(130, 66);
             this.cbad.Name = "cbad";
             this.cbad.Size = new System.Drawing.Size(270, 21);
-            // 
-            // lblsoyad
-            // 
+
             this.lblsoyad.AutoSize = true;
             this.lblsoyad.Location = new System.Drawing.Point(12, 96);
             this.lblsoyad.Name = "lblsoyad";
             this.lblsoyad.Text = "Soyad Kolonu";
-            // 
-            // cbsoyad
-            // 
+
             this.cbsoyad.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbsoyad.Location = new System.Drawing.Point(130, 93);
             this.cbsoyad.Name = "cbsoyad";
             this.cbsoyad.Size = new System.Drawing.Size(270, 21);
-            // 
-            // lblnot
-            // 
+
             this.lblnot.AutoSize = true;
             this.lblnot.Location = new System.Drawing.Point(12, 123);
             this.lblnot.Name = "lblnot";
             this.lblnot.Text = "Not Kolonu";
-            // 
-            // cbnot
-            // 
+
             this.cbnot.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbnot.Location = new System.Drawing.Point(130, 120);
             this.cbnot.Name = "cbnot";
             this.cbnot.Size = new System.Drawing.Size(270, 21);
-            // 
-            // btnolustur
-            // 
+
             this.btnolustur.Location = new System.Drawing.Point(300, 152);
             this.btnolustur.Name = "btnolustur";
             this.btnolustur.Size = new System.Drawing.Size(100, 28);
             this.btnolustur.Text = "Oluştur";
             this.btnolustur.Click += new System.EventHandler(this.btnolustur_Click);
-            // 
-            // createGroup
-            // 
+
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(414, 192);

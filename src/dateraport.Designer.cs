@@ -2,17 +2,6 @@ namespace DalleRio
 {
     partial class dateraport
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.dgvreport = new DevExpress.XtraGrid.GridControl();
@@ -25,9 +14,6 @@ namespace DalleRio
             ((System.ComponentModel.ISupportInitialize)(this.gridreport)).BeginInit();
             this.pnlust.SuspendLayout();
             this.SuspendLayout();
-            // 
-            // dgvreport
-            // 
             this.dgvreport.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvreport.Location = new System.Drawing.Point(0, 0);
             this.dgvreport.MainView = this.gridreport;
@@ -36,9 +22,6 @@ namespace DalleRio
             this.dgvreport.TabIndex = 0;
             this.dgvreport.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridreport});
-            // 
-            // gridreport
-            // 
             this.gridreport.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
             this.gridreport.GridControl = this.dgvreport;
             this.gridreport.Name = "gridreport";
@@ -50,9 +33,6 @@ namespace DalleRio
             this.gridreport.OptionsSelection.EnableAppearanceHideSelection = false;
             this.gridreport.OptionsView.ShowFooter = true;
             this.gridreport.OptionsView.ShowGroupPanel = false;
-            // 
-            // pnlust
-            // 
             this.pnlust.Controls.Add(this.btnrapor);
             this.pnlust.Controls.Add(this.dtbitis);
             this.pnlust.Controls.Add(this.dtbaslangic);
@@ -60,29 +40,17 @@ namespace DalleRio
             this.pnlust.Location = new System.Drawing.Point(0, 0);
             this.pnlust.Name = "pnlust";
             this.pnlust.Size = new System.Drawing.Size(884, 40);
-            // 
-            // dtbaslangic
-            // 
             this.dtbaslangic.Location = new System.Drawing.Point(12, 10);
             this.dtbaslangic.Name = "dtbaslangic";
             this.dtbaslangic.Size = new System.Drawing.Size(200, 20);
-            // 
-            // dtbitis
-            // 
             this.dtbitis.Location = new System.Drawing.Point(224, 10);
             this.dtbitis.Name = "dtbitis";
             this.dtbitis.Size = new System.Drawing.Size(200, 20);
-            // 
-            // btnrapor
-            // 
             this.btnrapor.Location = new System.Drawing.Point(436, 6);
             this.btnrapor.Name = "btnrapor";
             this.btnrapor.Size = new System.Drawing.Size(100, 28);
             this.btnrapor.Text = "Raporla";
             this.btnrapor.Click += new System.EventHandler(this.btnrapor_Click);
-            // 
-            // dateraport
-            // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(884, 368);

@@ -7,8 +7,7 @@ namespace DalleRio
     class reports
     {
         /// <summary>
-        /// The balance and the SMS count as text for the info box, or an error text when the gateway
-        /// could not be asked or did not know the account.
+        /// The balance and SMS count, or an error text when the gateway did not answer them.
         /// </summary>
         public string GetCoins()
         {
@@ -22,8 +21,7 @@ namespace DalleRio
         }
 
         /// <summary>
-        /// The sends between the two days, both included. A refused request shows the gateway's
-        /// text and gives an empty table.
+        /// The sends of the two days and those between. A refusal is shown; the table is then empty.
         /// </summary>
         public DataTable RaporCek(DateTime baslangic, DateTime bitis)
         {

@@ -2,31 +2,16 @@ namespace DalleRio
 {
     partial class wait
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
             this.lblbekle = new System.Windows.Forms.Label();
             this.SuspendLayout();
-            // 
-            // lblbekle
-            // 
+
             this.lblbekle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblbekle.Name = "lblbekle";
             this.lblbekle.Text = "Lütfen bekleyin...";
             this.lblbekle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            // 
-            // wait
-            // 
+
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(246, 73);

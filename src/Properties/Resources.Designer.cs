@@ -17,39 +17,18 @@ namespace DalleRio.Properties
             }
         }
 
-        internal static System.Drawing.Bitmap _1405045991_email_send_receive
-        {
-            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("_1405045991_email_send_receive"))); }
-        }
+        internal static System.Drawing.Bitmap _1405045991_email_send_receive { get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("_1405045991_email_send_receive"))); } }
 
-        internal static System.Drawing.Bitmap _1405394541_Statistics
-        {
-            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("_1405394541_Statistics"))); }
-        }
+        internal static System.Drawing.Bitmap _1405394541_Statistics { get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("_1405394541_Statistics"))); } }
 
-        internal static System.Drawing.Bitmap Calendar_icon
-        {
-            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Calendar_icon"))); }
-        }
+        internal static System.Drawing.Bitmap Calendar_icon { get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Calendar_icon"))); } }
 
-        internal static System.Drawing.Bitmap _1405045972_table_import
-        {
-            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("_1405045972_table_import"))); }
-        }
+        internal static System.Drawing.Bitmap _1405045972_table_import { get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("_1405045972_table_import"))); } }
 
-        internal static System.Drawing.Bitmap _1405394566_coins
-        {
-            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("_1405394566_coins"))); }
-        }
+        internal static System.Drawing.Bitmap _1405394566_coins { get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("_1405394566_coins"))); } }
 
-        internal static System.Drawing.Bitmap preferences_system
-        {
-            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("preferences_system"))); }
-        }
+        internal static System.Drawing.Bitmap preferences_system { get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("preferences_system"))); } }
 
-        internal static System.Drawing.Bitmap _1405046174_information2
-        {
-            get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("_1405046174_information2"))); }
-        }
+        internal static System.Drawing.Bitmap _1405046174_information2 { get { return ((System.Drawing.Bitmap)(ResourceManager.GetObject("_1405046174_information2"))); } }
     }
 }

@@ -68,7 +68,7 @@ namespace DevExpress.LookAndFeel
     public class UserLookAndFeel
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
-        public string SkinName { get; private set; }
+        public string SkinName;
         public void SetSkinStyle(string skinName) => SkinName = skinName;
     }
 }
@@ -77,8 +77,8 @@ namespace DevExpress.XtraGrid
 {
     public class GridControl : DataGridView
     {
-        public Views.Base.BaseView MainView { get; set; }
-        public System.Collections.Generic.List<Views.Base.BaseView> ViewCollection { get; } = new System.Collections.Generic.List<Views.Base.BaseView>();
+        public Views.Base.BaseView MainView;
+        public readonly System.Collections.Generic.List<Views.Base.BaseView> ViewCollection = new System.Collections.Generic.List<Views.Base.BaseView>();
     }
 }
 
@@ -86,8 +86,8 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class BaseView : Component, ISupportInitialize
     {
-        public string Name { get; set; }
-        public GridControl GridControl { get; set; }
+        public string Name;
+        public GridControl GridControl;
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -97,24 +97,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridOptions
     {
-        public bool AllowFilterEditor { get; set; } = true;
-        public bool AlwaysVisible { get; set; }
-        public bool EnableColumnMenu { get; set; } = true;
-        public bool ShowAutoFilterRowItem { get; set; } = true;
-        public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
-        public bool ShowFooter { get; set; }
-        public bool ShowGroupPanel { get; set; } = true;
+        public bool AllowFilterEditor, AlwaysVisible, EnableColumnMenu, ShowAutoFilterRowItem, EnableAppearanceFocusedCell, EnableAppearanceHideSelection, ShowFooter, ShowGroupPanel;
     }
 
     public class GridView : Base.BaseView
     {
-        public XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-        public GridOptions OptionsFilter { get; } = new GridOptions();
-        public GridOptions OptionsFind { get; } = new GridOptions();
-        public GridOptions OptionsMenu { get; } = new GridOptions();
-        public GridOptions OptionsSelection { get; } = new GridOptions();
-        public GridOptions OptionsView { get; } = new GridOptions();
+        public XtraEditors.Controls.BorderStyles BorderStyle;
+        public GridOptions OptionsFilter = new GridOptions(), OptionsFind = new GridOptions(), OptionsMenu = new GridOptions(), OptionsSelection = new GridOptions(), OptionsView = new GridOptions();
 
         /// <summary>By name; a missing name gives null.</summary>
         public DataGridViewColumnCollection Columns => GridControl.Columns;

@@ -1,6 +1,5 @@
-// Stand-in host program for Excel with VSTO: opens a CSV file as the active sheet, loads the add-in
-// assembly, starts its add-in class, creates every ribbon class in it, raises Load and shows each
-// tab's groups and buttons; a click raises the button's Click.
+// Stand-in host program for Excel with VSTO: opens a CSV file as the active sheet, loads and starts
+// the add-in, creates its ribbons and shows their buttons; a click raises the button's Click.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -52,13 +51,13 @@ namespace Microsoft.Office.Tools
             sayfa.satirlar.ForEach(s => tablo.Rows.Add(s));
             pencere.Controls.Add(tablo);
             var serit = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true };
-            foreach (RibbonTab sekme in EklentiYukle(args.Length > 1 ? args[1] : "DalleRio.dll").SelectMany(s => s.Tabs))
+            foreach (RibbonTab sekme in EklentiYukle(args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DalleRio.dll")).SelectMany(s => s.Tabs))
             {
                 serit.Controls.Add(new Label { Text = sekme.Label, AutoSize = true, Font = new Font(pencere.Font, FontStyle.Bold) });
                 foreach (RibbonGroup grup in sekme.Groups)
                 {
-                    var kutu = new GroupBox { Text = grup.Label, AutoSize = true };
-                    var dugmeler = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true };
+                    var kutu = new GroupBox { Text = grup.Label, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
+                    var dugmeler = new FlowLayoutPanel { Location = new Point(3, 16), AutoSize = true, WrapContents = false };
                     foreach (RibbonButton b in grup.Items.OfType<RibbonButton>())
                     {
                         var dugme = new Button { Text = b.Label, Image = b.ShowImage ? b.Image : null, TextImageRelation = TextImageRelation.ImageAboveText, AutoSize = true };

@@ -17,12 +17,9 @@ namespace Microsoft.Office.Interop.Excel
 {
     public enum XlCellType { xlCellTypeLastCell = 11 }
 
-    public class Application
-    {
-        public object ActiveSheet { get; set; }
-    }
+    public class Application { public object ActiveSheet { get; set; } }
 
-    /// <summary>A sheet of rows of cell values; numbers are doubles, as Excel gives them.</summary>
+    /// <summary>Rows of cell values; numbers are doubles, as Excel gives them.</summary>
     public class Worksheet
     {
         internal readonly List<object[]> satirlar;
@@ -69,7 +66,6 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
-        /// <summary>"C12" gives { 12, 3 }.</summary>
         internal static int[] Adres(string adres)
         {
             string harfler = new string(adres.TakeWhile(char.IsLetter).ToArray());
@@ -82,8 +78,7 @@ namespace Microsoft.Office.Tools.Excel
 {
     public class ApplicationFactory
     {
-        private readonly RibbonFactory ribbonFactory = new RibbonFactory();
-        public RibbonFactory GetRibbonFactory() => ribbonFactory;
+        public RibbonFactory GetRibbonFactory() => new RibbonFactory();
     }
 }
 
