@@ -47,7 +47,7 @@ namespace DevExpress.XtraSplashScreen
 
         public void CloseWaitForm()
         {
-            form?.Close();
+            form?.Dispose();
             form = null;
         }
 
@@ -77,6 +77,7 @@ namespace DevExpress.XtraGrid
 {
     public class GridControl : DataGridView
     {
+        public GridControl() { AllowUserToAddRows = false; ReadOnly = true; }
         public Views.Base.BaseView MainView;
         public readonly System.Collections.Generic.List<Views.Base.BaseView> ViewCollection = new System.Collections.Generic.List<Views.Base.BaseView>();
     }
