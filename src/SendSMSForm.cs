@@ -38,15 +38,7 @@ namespace DalleRio
             }
             try
             {
-                Response response = new postrequest().postRequest(Properties.Settings.Default.smsurl, sms.getPostString());
-                if (response.ResponseResult)
-                {
-                    str.BilgiGoster(response.ResponseString);
-                }
-                else
-                {
-                    str.HataGoster(response.ResponseString);
-                }
+                str.SonucGoster(new postrequest().postRequest(Properties.Settings.Default.smsurl, sms.getPostString()));
             }
             catch (Exception ex)
             {

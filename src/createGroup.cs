@@ -46,16 +46,8 @@ namespace DalleRio
             user user = new kullanicidetay().getCredinals();
             try
             {
-                Response response = new Response(new LorrarioSMSWebReference.LorrarioSmsWebService()
-                    .GrupOlustur(user.Kullaniciid, user.Kullaniciad, user.Kullanicisf, this.txtgrupadi.Text.Trim(), kisiler));
-                if (response.ResponseResult)
-                {
-                    str.BilgiGoster(response.ResponseString);
-                }
-                else
-                {
-                    str.HataGoster(response.ResponseString);
-                }
+                str.SonucGoster(new Response(new LorrarioSMSWebReference.LorrarioSmsWebService()
+                    .GrupOlustur(user.Kullaniciid, user.Kullaniciad, user.Kullanicisf, this.txtgrupadi.Text.Trim(), kisiler)));
             }
             catch (Exception ex)
             {

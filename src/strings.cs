@@ -71,6 +71,17 @@ namespace DalleRio
         {
             DevExpress.XtraEditors.XtraMessageBox.Show(mesaj, "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
         }
+        public void SonucGoster(Response response)
+        {
+            if (response.ResponseResult)
+            {
+                BilgiGoster(response.ResponseString);
+            }
+            else
+            {
+                HataGoster(response.ResponseString);
+            }
+        }
         #endregion
         #endregion
     }
