@@ -52,6 +52,7 @@ namespace DalleRio
                 DalleRio.Config config = new DalleRio.Config();
                 str.HataGoster("Kullanıcı adı şifre kombinasyonunuz geçersiz.\r\nİlk Önce bu ayarları yapmanız gerekmektedir.");
                 config.ShowDialog();
+                config.Dispose();
 
             }
             else
@@ -73,7 +74,7 @@ namespace DalleRio
                 }
                 catch (Exception error)
                 {
-                    Debug.WriteLine(error.Message);
+                    str.HataGoster(error.Message);
                 }
             }
         }
@@ -85,6 +86,7 @@ namespace DalleRio
                 DalleRio.Config config = new DalleRio.Config();
                 str.HataGoster("Kullanıcı adı şifre kombinasyonunuz geçersiz.\r\nİlk Önce bu ayarları yapmanız gerekmektedir.");
                 config.ShowDialog();
+                config.Dispose();
 
             }
             else
@@ -105,7 +107,7 @@ namespace DalleRio
                 }
                 catch (Exception error)
                 {
-                    Debug.WriteLine(error.Message);
+                    str.HataGoster(error.Message);
                 }
             }
         }
@@ -117,6 +119,7 @@ namespace DalleRio
                 DalleRio.Config config = new DalleRio.Config();
                 str.HataGoster("Kullanıcı adı şifre kombinasyonunuz geçersiz.\r\nİlk Önce bu ayarları yapmanız gerekmektedir.");
                 config.ShowDialog();
+                config.Dispose();
 
             }
             else
@@ -135,6 +138,7 @@ namespace DalleRio
                 DalleRio.Config config = new DalleRio.Config();
                 str.HataGoster("Kullanıcı adı şifre kombinasyonunuz geçersiz.\r\nİlk Önce bu ayarları yapmanız gerekmektedir.");
                 config.ShowDialog();
+                config.Dispose();
 
             }
             else
@@ -157,6 +161,7 @@ namespace DalleRio
                 DalleRio.Config config = new DalleRio.Config();
                 str.HataGoster("Kullanıcı adı şifre kombinasyonunuz geçersiz.\r\nİlk Önce bu ayarları yapmanız gerekmektedir.");
                 config.ShowDialog();
+                config.Dispose();
 
             }
             else

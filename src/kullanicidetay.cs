@@ -1,5 +1,8 @@
 using System;
+using System.Globalization;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 
 namespace DalleRio
 {
@@ -66,11 +69,11 @@ namespace DalleRio
                 string bakiye = sonuc[1].Split('=')[1];
                 string bfiyat = sonuc[2].Split('=')[1];
                 string sms = sonuc[3].Split('=')[1];
-                // Swaps '.' for ',' so the value parses under a culture whose decimal separator is
-                // a comma. There, "12.50" reads as 12.5.
-                double bakiyex = Convert.ToDouble(bakiye.Replace(".", ","));
+                // The gateway writes a period as the decimal separator, so "12.50" reads as 12.5
+                // under any culture.
+                double bakiyex = Convert.ToDouble(bakiye, CultureInfo.InvariantCulture);
                 user.setBalance(bakiyex);
-                double bfiyatx = Convert.ToDouble(bfiyat.Replace(".", ","));
+                double bfiyatx = Convert.ToDouble(bfiyat, CultureInfo.InvariantCulture);
                 user.setUnitPrice(bfiyatx);
                 string smsx = sms;
                 user.setSMS(Convert.ToInt32(smsx));
@@ -99,6 +102,14 @@ namespace DalleRio
             kullaniciad = DalleRio.Properties.Settings.Default.kullanici;
             kullaniciid = DalleRio.Properties.Settings.Default.userid;
             kullanicisf = DalleRio.Properties.Settings.Default.sifre;
+            // The password is stored encrypted for this Windows user; one saved before that is read as it is.
+            try
+            {
+                kullanicisf = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(kullanicisf), null, DataProtectionScope.CurrentUser));
+            }
+            catch
+            {
+            }
             bakiye = DalleRio.Properties.Settings.Default.bakiye;
             birimfiyat = DalleRio.Properties.Settings.Default.birimfiyat;
             kalansms = DalleRio.Properties.Settings.Default.smshakki;
@@ -115,7 +126,7 @@ namespace DalleRio
         {
             DalleRio.Properties.Settings.Default.kullanici = ad;
             DalleRio.Properties.Settings.Default.userid = id;
-            DalleRio.Properties.Settings.Default.sifre = sf;
+            DalleRio.Properties.Settings.Default.sifre = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(sf), null, DataProtectionScope.CurrentUser));
             DalleRio.Properties.Settings.Default.bakiye = balance;
             DalleRio.Properties.Settings.Default.birimfiyat = unitprice;
             DalleRio.Properties.Settings.Default.smshakki = sms;

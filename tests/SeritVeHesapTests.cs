@@ -1,4 +1,6 @@
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using DalleRio.Properties;
 using Microsoft.Office.Tools.Ribbon;
@@ -60,8 +62,12 @@ namespace DalleRio.Tests
         public void Bakiye_durumu_ag_gecidindeki_bakiyeyi_gosterir_ulasilamazsa_hata_verir()
         {
             Ortam.Giris();
+            Assert.NotEqual("oztek123", Settings.Default.sifre);
             Ortam.Tikla<Form>("Bakiye Durumu");
             Assert.StartsWith("Bakiye : " + Ortam.Hesap.Bakiye.ToString("N2") + " TL", Ortam.Mesajlar.Single());
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            Assert.Equal(Ortam.Hesap.Bakiye, new kullanicidetay().getUserdetails().Bakiye);
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
 
             string adres = Settings.Default.DalleRio_LorrarioSMSWebReference_LorrarioSmsWebService;
             Settings.Default["DalleRio_LorrarioSMSWebReference_LorrarioSmsWebService"] = "http://localhost:1/";
