@@ -75,8 +75,7 @@ namespace DalleRio
                 user.setBalance(bakiyex);
                 double bfiyatx = Convert.ToDouble(bfiyat, CultureInfo.InvariantCulture);
                 user.setUnitPrice(bfiyatx);
-                string smsx = sms;
-                user.setSMS(Convert.ToInt32(smsx));
+                user.setSMS(Convert.ToInt32(sms));
                 user.setFound(true);
                 this.setCredinals(user.Kullaniciid, user.Kullaniciad, user.Kullanicisf, user.Bakiye, user.BirimFiyat, user.Kalansms, user.ReelName, user.Found);
                 return user;
@@ -115,7 +114,7 @@ namespace DalleRio
             kalansms = DalleRio.Properties.Settings.Default.smshakki;
             kullanicireel = DalleRio.Properties.Settings.Default.reelname;
             bulundu = DalleRio.Properties.Settings.Default.found;
-            user user = new user(kullaniciad, kullaniciid, kullanicisf, Convert.ToDouble(bakiye), Convert.ToDouble(birimfiyat), Convert.ToInt32(kalansms), kullanicireel, bulundu);
+            user user = new user(kullaniciad, kullaniciid, kullanicisf, bakiye, birimfiyat, kalansms, kullanicireel, bulundu);
             return user;
         }
         /// <summary>
@@ -132,7 +131,6 @@ namespace DalleRio
             DalleRio.Properties.Settings.Default.smshakki = sms;
             DalleRio.Properties.Settings.Default.reelname = reelname;
             DalleRio.Properties.Settings.Default.found = found;
-            user user = new user(ad, id, sf, balance, unitprice, sms, reelname, found);
             DalleRio.Properties.Settings.Default.Save();
         }
 
