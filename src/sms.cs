@@ -15,23 +15,19 @@ namespace DalleRio
     {
       public  SMSInterface prepeareSMSString(DataTable dt, string numbercol, string orginator, bool messagemanual, string manuelmessage, string messagecol, bool futuremessage, DateTime futuremessageval, bool shiftturkish,bool shiftunicode)
         {
-            SMSInterface smsobj;
             List<SMSMessageInterface> messageCol = new List<SMSMessageInterface>();
 
             foreach (DataRow row in dt.Rows)
             {
                 //numara düzenleniyor
                 gsmnumber valid = new gsmnumber();
-                // The validated number is parsed as a long below, so a result that does not parse
-                // throws and aborts the whole batch; only values above zero are kept.
-                string numbertobesent = valid.validatenumber(row[numbercol].ToString()).ToString();
+                // Only values above zero are kept.
+                long numbertobesent = valid.validatenumber(row[numbercol].ToString());
 
                 //eğer numara düzgün ise değişkenlere aktar   
-                if (long.Parse(numbertobesent) > 0)
+                if (numbertobesent > 0)
                 {
-                    // Round-tripping through long drops leading zeros, e.g. "05321234567" becomes
-                    // "5321234567".
-                    string smsnumber = long.Parse(numbertobesent).ToString();
+                    string smsnumber = numbertobesent.ToString();
                     var messageText = "";
                     //eğer manuel yaz seçili ise 
                     if (messagemanual)
@@ -60,9 +56,7 @@ namespace DalleRio
 
 
             // The chosen send time goes only with futuremessage; otherwise the messages go now.
-            smsobj = new SMSInterface(orginator, shiftunicode, futuremessage ? futuremessageval : DateTime.Now, messageCol);
-
-            return smsobj;
+            return new SMSInterface(orginator, shiftunicode, futuremessage ? futuremessageval : DateTime.Now, messageCol);
         }
     }
 }
