@@ -33,8 +33,7 @@ namespace DalleRio
                             // Field 1 is the status and field 2 the name. The status counts as
                             // approved when its lower case contains "onaylandi". A line with only
                             // one colon throws and ends parsing, keeping the names added so far.
-                            var yeniorginator = new orginatorOBJ(item.Split(':')[2].Trim(), (item.Split(':')[1].Trim().ToLower().Contains("onaylandi")));
-                            orginators.Add(yeniorginator);
+                            orginators.Add(new orginatorOBJ(item.Split(':')[2].Trim(), item.Split(':')[1].Trim().ToLower().Contains("onaylandi")));
                         }
                     }
                 }

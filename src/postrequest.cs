@@ -28,8 +28,7 @@ namespace DalleRio
                 String string_data = new string(chars);
 
                 // Creates a new response class to store the post result and result boolean
-                Response newresponse = new Response(string_data);
-                return newresponse;
+                return new Response(string_data);
             }
         }
     }
@@ -40,7 +39,7 @@ namespace DalleRio
             this.ResponseString = result;
             // "HATA" anywhere in the text, in any case, marks the result as failed. A null result
             // throws.
-            this.ResponseResult = (!result.Trim().ToUpper().Contains("HATA") ? true : false);
+            this.ResponseResult = !result.Trim().ToUpper().Contains("HATA");
         }
         public String ResponseString { get; set; }
         public bool ResponseResult { get; set; }

@@ -9,9 +9,7 @@ namespace DalleRio
 
         public string cleanUnusedCharacters(string str)
         {
-            string temps = Regex.Replace(str, @"[^0-9a-zA-ZÖÇŞİĞÜöçşığü ]+", "");
-
-            return temps;
+            return Regex.Replace(str, @"[^0-9a-zA-ZÖÇŞİĞÜöçşığü ]+", "");
         }
         public string specialLorrarioConversation_addpharanteses(string str)
         {
